@@ -1,5 +1,7 @@
 namespace VBNETAction
 {
+    using VisBuildSvr = VisBuildSvr.Interop;
+
     /// <summary>
     /// COM clients create this class through this ProgID.
     /// </summary>

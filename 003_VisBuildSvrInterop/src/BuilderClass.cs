@@ -61,5 +61,15 @@ namespace VisBuildSvr.Interop
         public virtual extern StepStatusEnum RunProgramEx([MarshalAs(UnmanagedType.BStr), In] string Command, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string StartIn, [MarshalAs(UnmanagedType.Struct), In, Optional, DefaultParameterValue(0), Out] ref object exitCode, [Optional, In, DefaultParameterValue(OutputLocEnum.vbldOutputStdout)] OutputLocEnum OutputFrom, [Optional, In, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string OutputFile, [In, Optional, DefaultParameterValue(false)] bool DelOutputFile, [Optional, In, DefaultParameterValue(false)] bool Window, [DefaultParameterValue(true), Optional, In] bool Wait, [In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0")] string SuccessCodes, [Optional, In, DefaultParameterValue(RedirectInputEnum.vbldRedirInputNone)] RedirectInputEnum redirInput, [Optional, In, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("")] string redirInputVal, [DefaultParameterValue(true), Optional, In] bool logOutput, [Optional, In, DefaultParameterValue(false)] bool returnOutput, [MarshalAs(UnmanagedType.Struct), In, Out, Optional, DefaultParameterValue(0)] ref object output);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030019)]
         public virtual extern bool RegisterKey([MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.BStr), In] string key);
+        /// <summary>
+        /// BuilderEvents_Event: the runtime hands each add and remove to BuilderEvents_EventProvider.
+        /// </summary>
+        public virtual extern event BuilderEvents_BuildStartingEventHandler BuildStarting;
+        public virtual extern event BuilderEvents_BuildDoneEventHandler BuildDone;
+        public virtual extern event BuilderEvents_BuildCleanupEventHandler BuildCleanup;
+        public virtual extern event BuilderEvents_StepStartingEventHandler StepStarting;
+        public virtual extern event BuilderEvents_StepStartedEventHandler StepStarted;
+        public virtual extern event BuilderEvents_StepDoneEventHandler StepDone;
+        public virtual extern event BuilderEvents_BuildMessageEventHandler BuildMessage;
     }
 }

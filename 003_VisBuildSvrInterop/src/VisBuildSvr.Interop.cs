@@ -782,6 +782,15 @@ namespace VisBuildSvr.Interop {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string ExpandMacrosAndScript(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string input);
+        
+        /// <summary>
+        /// ApplicationEvents_Event: the runtime hands each add and remove to
+        /// ApplicationEvents_EventProvider.
+        /// </summary>
+        public virtual extern event VisBuildSvr.Interop.ApplicationEvents_ProjectModifiedEventHandler ProjectModified;
+        public virtual extern event VisBuildSvr.Interop.ApplicationEvents_PromptMacroValueEventHandler PromptMacroValue;
+        public virtual extern event VisBuildSvr.Interop.ApplicationEvents_MacroModifiedEventHandler MacroModified;
+        public virtual extern event VisBuildSvr.Interop.ApplicationEvents_ProjectSavedEventHandler ProjectSaved;
     }
     
     /// <summary>
