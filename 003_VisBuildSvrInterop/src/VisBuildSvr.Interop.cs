@@ -127,8 +127,9 @@ namespace VisBuildSvr.Interop {
             System.Threading.Monitor.Enter(this);
             try {
                 // The count is read before any removal. Later, count > 1 means that other sinks
-                // remain after this one is taken out.
-                int count = this.m_aEventSinkHelpers.Count;
+                // remain after this one is taken out. With no list (nothing added, or the last
+                // sink already removed) the count is 0 and nothing happens.
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.ApplicationEvents_SinkHelper helper = ((VisBuildSvr.Interop.ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     // Delegate Equals compares target and method, so a new delegate instance for
@@ -183,7 +184,7 @@ namespace VisBuildSvr.Interop {
         public void remove_MacroModified(VisBuildSvr.Interop.ApplicationEvents_MacroModifiedEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.ApplicationEvents_SinkHelper helper = ((VisBuildSvr.Interop.ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_MacroModifiedDelegate != null) 
@@ -227,7 +228,7 @@ namespace VisBuildSvr.Interop {
         public void remove_PromptMacroValue(VisBuildSvr.Interop.ApplicationEvents_PromptMacroValueEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.ApplicationEvents_SinkHelper helper = ((VisBuildSvr.Interop.ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_PromptMacroValueDelegate != null) 
@@ -267,7 +268,7 @@ namespace VisBuildSvr.Interop {
         public void remove_ProjectModified(VisBuildSvr.Interop.ApplicationEvents_ProjectModifiedEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.ApplicationEvents_SinkHelper helper = ((VisBuildSvr.Interop.ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_ProjectModifiedDelegate != null) 
@@ -428,7 +429,7 @@ namespace VisBuildSvr.Interop {
         public void remove_BuildMessage(VisBuildSvr.Interop.BuilderEvents_BuildMessageEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_BuildMessageDelegate != null) 
@@ -468,7 +469,7 @@ namespace VisBuildSvr.Interop {
         public void remove_StepDone(VisBuildSvr.Interop.BuilderEvents_StepDoneEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_StepDoneDelegate != null) 
@@ -508,7 +509,7 @@ namespace VisBuildSvr.Interop {
         public void remove_StepStarted(VisBuildSvr.Interop.BuilderEvents_StepStartedEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_StepStartedDelegate != null) 
@@ -552,7 +553,7 @@ namespace VisBuildSvr.Interop {
         public void remove_StepStarting(VisBuildSvr.Interop.BuilderEvents_StepStartingEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_StepStartingDelegate != null) 
@@ -592,7 +593,7 @@ namespace VisBuildSvr.Interop {
         public void remove_BuildCleanup(VisBuildSvr.Interop.BuilderEvents_BuildCleanupEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_BuildCleanupDelegate != null) 
@@ -632,7 +633,7 @@ namespace VisBuildSvr.Interop {
         public void remove_BuildDone(VisBuildSvr.Interop.BuilderEvents_BuildDoneEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_BuildDoneDelegate != null) 
@@ -672,7 +673,7 @@ namespace VisBuildSvr.Interop {
         public void remove_BuildStarting(VisBuildSvr.Interop.BuilderEvents_BuildStartingEventHandler h) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1)) {
                     VisBuildSvr.Interop.BuilderEvents_SinkHelper helper = ((VisBuildSvr.Interop.BuilderEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((helper.m_BuildStartingDelegate != null) 

@@ -38,6 +38,7 @@ namespace VisBuildSvr.Tests
             BuilderEvents_BuildStartingEventHandler first = () => { };
             var messages = new System.Collections.Generic.List<string>();
             BuilderEvents_BuildMessageEventHandler second = messages.Add;
+            events.BuildStarting -= first;
             events.BuildStarting += first;
             events.BuildMessage += second;
 
@@ -51,6 +52,7 @@ namespace VisBuildSvr.Tests
 
             events.BuildMessage -= second;
             Assert.Empty(container.Point.Sinks);
+            events.BuildMessage -= second;
             events.BuildMessage += second;
             Assert.Equal(2, container.Lookups);
         }
@@ -88,6 +90,7 @@ namespace VisBuildSvr.Tests
 
             provider.Dispose();
             Assert.Empty(appContainer.Point.Sinks);
+            events.ProjectSaved -= () => { };
         }
     }
 }
