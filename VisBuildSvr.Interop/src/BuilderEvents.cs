@@ -20,10 +20,10 @@ namespace VisBuildSvr.Interop
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void BuildDone([In] BuildCompletionStatusEnum Status);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden in the type library, though it is still
+        /// FHidden marks this member hidden in the type library, though it is still
         /// callable by DispId 3.
         /// </summary>
-        [PreserveSig, TypeLibFunc(0x40), DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void BuildCleanup();
         /// <summary>
         /// A handler can set skip to true; the by-ref value is returned to the server.

@@ -10,7 +10,7 @@ namespace VisBuildSvr.Interop
     /// Interface over one build step. Every accessor runs in the COM object through InternalCall,
     /// so each get and set crosses into the build tool rather than reading managed state.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("457696B9-1DCE-4688-8D44-A960695AA824")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface IStep
@@ -401,7 +401,7 @@ namespace VisBuildSvr.Interop
     /// <summary>
     /// Ordered collection of steps. Indexing, Add and Remove all use integer positions.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("1EBF6EFE-47C2-448D-9831-672DE1BCABEB")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISteps : System.Collections.IEnumerable
@@ -476,7 +476,7 @@ namespace VisBuildSvr.Interop
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
@@ -488,7 +488,7 @@ namespace VisBuildSvr.Interop
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743816)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int InsertXML([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string xmlstr, [global::System.Runtime.InteropServices.InAttribute()] int index, [global::System.Runtime.InteropServices.InAttribute()] int Indent);
         
         /// <summary>
@@ -528,7 +528,7 @@ namespace VisBuildSvr.Interop
     /// Kinds of change reported by the tool. vbldModCount is one past the last real value and
     /// serves as a bound, not as a kind.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.GuidAttribute("5D8833EC-4D88-40E6-A9B9-D137DA3928A3")]
     public enum ModificationTypeEnum
     {

@@ -1,10 +1,10 @@
 namespace VisBuildSvr.Interop {
     /// <summary>
-    /// Sink object handed to the server for one Advise call. ClassInterfaceType 0 is None, so COM
+    /// Sink object handed to the server for one Advise call. With ClassInterfaceType.None, COM
     /// sees only the ApplicationEvents dispatch interface this class implements. The provider sets
     /// exactly one delegate field per helper, so the other callbacks on a helper do nothing.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Runtime.InteropServices.ClassInterfaceType)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     internal sealed class ApplicationEvents_SinkHelper : VisBuildSvr.Interop.ApplicationEvents {
         /// <summary>
         /// Public fields are written by ApplicationEvents_EventProvider after Advise has returned.
@@ -303,7 +303,7 @@ namespace VisBuildSvr.Interop {
     /// Sink for builder events, with the same one-delegate-per-helper layout as
     /// ApplicationEvents_SinkHelper.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Runtime.InteropServices.ClassInterfaceType)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     internal sealed class BuilderEvents_SinkHelper : VisBuildSvr.Interop.BuilderEvents {
         public VisBuildSvr.Interop.BuilderEvents_BuildMessageEventHandler m_BuildMessageDelegate;
         public VisBuildSvr.Interop.BuilderEvents_StepDoneEventHandler m_StepDoneDelegate;
@@ -717,15 +717,15 @@ namespace VisBuildSvr.Interop {
         vbldContextCount = 3,
     }
     /// <summary>
-    /// ClassInterface 0 is None, and TypeLibType 2 is FCanCreate. ComSourceInterfaces lists source
+    /// ComSourceInterfaces lists source
     /// interfaces separated by null characters and ends with a double null. This is how
     /// ApplicationEvents is tied to the ApplicationEvents_Event add and remove methods.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("56B8B5E6-CBCC-4E1B-930A-3F61840AE91F")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("VisBuildSvr.Interop.ApplicationEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ApplicationClass : VisBuildSvr.Interop.IApplication, VisBuildSvr.Interop.Application, VisBuildSvr.Interop.ApplicationEvents_Event {
         /// <summary>
         /// extern with InternalCall means the body comes from the runtime's COM interop layer. The
@@ -795,13 +795,12 @@ namespace VisBuildSvr.Interop {
     }
     
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so the server calls these methods through IDispatch
-    /// by the DispIds below. Changing a DispId breaks delivery of that event. TypeLibType 4096 is
-    /// FDispatchable.
+    /// The server calls these methods through IDispatch by the DispIds below. Changing a DispId
+    /// breaks delivery of that event.
     /// </summary>
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("9960A34E-BE69-457F-B064-AB056D5AE0FA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ApplicationEvents {
         
@@ -821,12 +820,12 @@ namespace VisBuildSvr.Interop {
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string val);
         
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. It affects only how the member is shown by type-library
+        /// FHidden affects only how the member is shown by type-library
         /// tools, not how the event is dispatched.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void MacroModified(
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VisBuildSvr.Interop.IMacro macro, 
             [System.Runtime.InteropServices.InAttribute()] VisBuildSvr.Interop.ModificationTypeEnum operation);
