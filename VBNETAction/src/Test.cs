@@ -17,15 +17,13 @@ namespace VBNETAction
 
         public VisBuildSvr.StepStatusEnum BuildStep(VisBuildSvr.Builder Builder, VisBuildSvr.IStep step)
         {
-            ((VisBuildSvr.IBuilder)Builder).LogMessage(
+            Builder.LogMessage(
                 "Hello from VB.NET custom action in project ",
-                Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(1));
-            ((VisBuildSvr.IBuilder)Builder).LogMessage(
+                true);
+            Builder.LogMessage(
                 Microsoft.VisualBasic.CompilerServices.Conversions.ToString(step.get_ExpProperty(Builder, "Msg", 8)),
-                Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(1));
-            // Returns the enum's zero value as the step status; no status is chosen explicitly.
-            VisBuildSvr.StepStatusEnum returnValue = default;
-            return returnValue;
+                true);
+            return VisBuildSvr.StepStatusEnum.vbldStepStatSucceeded;
         }
     }
 }
